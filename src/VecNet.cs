@@ -44,7 +44,7 @@ namespace VecNet {
 			return Math.Sqrt (this.y * this.y + this.x * this.x);
 		}
 		public Double AngleWith (Vec rhs) {
-			return Math.Acos (this.DotProduct (rhs) / (rhs.Length () * this.Length ()));
+			return Math.Acos (Math.Clamp (this.DotProduct (rhs) / (rhs.Length () * this.Length ()), -1, 1));
 		}
 		public Vec Normal () {
 			return new Vec (-this.y, this.x);

@@ -17,7 +17,7 @@ Check ("arithmetic", Is (a + b, 4, 7) && Is (a - b, -2, -3) && Is (-a, -1, -2) &
 var n = new Vec (3, 4);
 n.Normalise ();
 Check ("length", Near (new Vec (3, 4).Length (), 5) && Is (n, 0.6, 0.8));
-Check ("dot and angle", Near (a.DotProduct (b), 13) && Near (new Vec (2, 0).AngleWith (new Vec (1, 1)), Math.PI / 4));
+Check ("dot and angle", Near (a.DotProduct (b), 13) && Near (new Vec (2, 0).AngleWith (new Vec (1, 1)), Math.PI / 4) && Near (new Vec (1, 5).AngleWith (new Vec (1, 5)), 0) && Near (new Vec (1, 5).AngleWith (new Vec (-1, -5)), Math.PI));
 var s = new Vec (5, 5);
 s.SetFromAngle (Math.PI / 3);
 Check ("own angle", Near (new Vec (0, -2).GetAngle (), -Math.PI / 2) && Is (s, 0.5, Math.Sqrt (3) / 2));
