@@ -1,7 +1,7 @@
 #:project ../src
 using System;
 using VecNet;
-int passed = 0, failed = 0;
+Int32 passed = 0, failed = 0;
 void Check (String job, Boolean ok) {
 	if (ok) passed++;
 	else { failed++; Console.WriteLine ("FAIL " + job); }
